@@ -327,6 +327,118 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         }
     }
 
+    // Opens or closes a section whose picks have no column in tb_med_dept: its list, its table,
+    // its Update and Cancel links and its edit link.
+    private void showSection(WebControl list, Control table, LinkButton edit, LinkButton update, LinkButton cancel, Boolean open)
+    {
+        list.Enabled = open;
+        table.Visible = open;
+        edit.Visible = !open;
+        update.Visible = open;
+        cancel.Visible = open;
+    }
+
+    protected void lk5_Click(object sender, EventArgs e)
+    {
+        showSection(chk_cardiology, tbl_cardiology, lk5, lk_done5, lk_cancel_5, true);
+    }
+
+    protected void lk_done5_Click(object sender, EventArgs e)
+    {
+        showSection(chk_cardiology, tbl_cardiology, lk5, lk_done5, lk_cancel_5, false);
+    }
+
+    protected void lk_cancel_5_Click(object sender, EventArgs e)
+    {
+        showSection(chk_cardiology, tbl_cardiology, lk5, lk_done5, lk_cancel_5, false);
+        chk_cardiology.ClearSelection();
+    }
+
+    protected void lk8_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Cardiac_surgery, tbl_cardiac_surgery, lk8, lk_done8, lk_cancel_8, true);
+    }
+
+    protected void lk_done8_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Cardiac_surgery, tbl_cardiac_surgery, lk8, lk_done8, lk_cancel_8, false);
+    }
+
+    protected void lk_cancel_8_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Cardiac_surgery, tbl_cardiac_surgery, lk8, lk_done8, lk_cancel_8, false);
+        chk_Cardiac_surgery.ClearSelection();
+    }
+
+    protected void lk7_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Gastroenterology, tbl_gastroenterology, lk7, lk_done7, lk_cancel_7, true);
+    }
+
+    protected void lk_done7_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Gastroenterology, tbl_gastroenterology, lk7, lk_done7, lk_cancel_7, false);
+    }
+
+    protected void lk_cancel_7_Click(object sender, EventArgs e)
+    {
+        showSection(chk_Gastroenterology, tbl_gastroenterology, lk7, lk_done7, lk_cancel_7, false);
+        chk_Gastroenterology.ClearSelection();
+    }
+
+    protected void lk_edit_checkup_Click(object sender, EventArgs e)
+    {
+        showSection(chk_health_chkup, tbl_check_up, lk_edit_healthcheckup, lk_update_checkup, lk_done_checkup, true);
+    }
+
+    protected void lk_update_checkup_Click(object sender, EventArgs e)
+    {
+        showSection(chk_health_chkup, tbl_check_up, lk_edit_healthcheckup, lk_update_checkup, lk_done_checkup, false);
+    }
+
+    // lk_done_checkup is the check-up section's Cancel link.
+    protected void lk_done_checkup_Click(object sender, EventArgs e)
+    {
+        showSection(chk_health_chkup, tbl_check_up, lk_edit_healthcheckup, lk_update_checkup, lk_done_checkup, false);
+        chk_health_chkup.ClearSelection();
+    }
+
+    protected void lk_edit_clinic_Click(object sender, EventArgs e)
+    {
+        showSection(chk_clinic, tbl_clinic, lk_edit_clinic, lk_update_clinic, lk_done_clinic, true);
+    }
+
+    protected void lk_update_clinic_Click(object sender, EventArgs e)
+    {
+        showSection(chk_clinic, tbl_clinic, lk_edit_clinic, lk_update_clinic, lk_done_clinic, false);
+    }
+
+    protected void lk_done_clinic_Click(object sender, EventArgs e)
+    {
+        showSection(chk_clinic, tbl_clinic, lk_edit_clinic, lk_update_clinic, lk_done_clinic, false);
+        chk_clinic.ClearSelection();
+    }
+
+    // The services panel holds eight lists and its own Update and Cancel links.
+    protected void lk_edit_service_Click(object sender, EventArgs e)
+    {
+        showSection(tbl_service, tbl_service, lk_edit_service, lk_service_update_1, lk_service_done_1, true);
+    }
+
+    protected void lk_service_update_1_Click(object sender, EventArgs e)
+    {
+        showSection(tbl_service, tbl_service, lk_edit_service, lk_service_update_1, lk_service_done_1, false);
+    }
+
+    protected void lk_service_done_1_Click(object sender, EventArgs e)
+    {
+        showSection(tbl_service, tbl_service, lk_edit_service, lk_service_update_1, lk_service_done_1, false);
+        foreach (CheckBoxList list in new CheckBoxList[] { chk_cardiology_service, chk_respiratory_service, chk_neurology_service, chk_pathology_service, chk_radiology_service, chk_pharmacy_service, chk_opd_ipd_service, chk_emergency_service })
+        {
+            list.ClearSelection();
+        }
+    }
+
     private Boolean insert_MedDept()
     {
         try
@@ -385,7 +497,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             int id;
             // If parsing fails, id stays 0, so the query looks up id 0 and normally finds no row.
             int.TryParse(med_dept_id, out id);
-            sSQL = "select  distinct chk_respiratory_medicine,chk_oncology,chk_nephrology,statuss,cancer_gyn,cancer_breast,cancer_hns,cancer_ht,cancer_ln,cancer_ir,cancer_lgi,cancer_ug,cancer_nt,cancer_roc,cancer_child,cancer_mh,cancer_dmk ";
+            sSQL = "select  distinct chk_respiratory_medicine,chk_oncology,chk_nephrology,chk_respiratory_medicine_id,chk_oncology_id,chk_nephrology_id,statuss,cancer_gyn,cancer_breast,cancer_hns,cancer_ht,cancer_ln,cancer_ir,cancer_lgi,cancer_ug,cancer_nt,cancer_roc,cancer_child,cancer_mh,cancer_dmk ";
             sSQL += "from tb_med_dept where med_dept_id ='" + id.ToString() + "' ";
 
             cmd = ClassConnectionDb.ExecuteCommand(sSQL);
@@ -433,10 +545,10 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     if (!string.IsNullOrEmpty(chk_Sleep_Lab))
                     {
                         string[] mytext = new string[5];
-                        // The stored value is split on commas, and every list item whose value
-                        // equals one of the parts is ticked. A trailing comma only adds an empty
-                        // part, which matches no item.
-                        mytext = chk_Sleep_Lab.Split(',');
+                        // The stored picks (the chk_*_id columns that update_MedDept writes) are
+                        // split on commas, and every list item whose value equals one of the parts
+                        // is ticked. A trailing comma only adds an empty part, which matches no item.
+                        mytext = dt.Rows[0]["chk_respiratory_medicine_id"].ToString().Split(',');
                         for (int j = 0; j <= mytext.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Respiratory_Medicine.Items.Count - 1; i++)
@@ -453,7 +565,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     if (!string.IsNullOrEmpty(chk_Onco))
                     {
                         string[] mytext2 = new string[1];
-                        mytext2 = chk_Onco.Split(',');
+                        mytext2 = dt.Rows[0]["chk_oncology_id"].ToString().Split(',');
                         for (int j = 0; j <= mytext2.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Oncology.Items.Count - 1; i++)
@@ -470,7 +582,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     if (!string.IsNullOrEmpty(chk_Nephro))
                     {
                         string[] mytext = new string[5];
-                        mytext = chk_Nephro.Split(',');
+                        mytext = dt.Rows[0]["chk_nephrology_id"].ToString().Split(',');
                         for (int j = 0; j <= mytext.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Nephrology.Items.Count - 1; i++)
@@ -785,6 +897,12 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
     {
         // Leaves without saving; nothing on this page is written.
         Response.Redirect("med_dept_main.aspx");
+    }
+
+    protected void lk_back_Click(object sender, EventArgs e)
+    {
+        // Back goes where Cancel goes.
+        cmdCancel_Click(sender, e);
     }
 
 

@@ -591,9 +591,9 @@ return @__ctrl;
 }
 
 [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-private global::footer_ascx @__BuildControlFooter1() {
-    global::footer_ascx @__ctrl;
-@__ctrl = new global::footer_ascx();
+private global::ASP.footer_ascx @__BuildControlFooter1() {
+    global::ASP.footer_ascx @__ctrl;
+@__ctrl = new global::ASP.footer_ascx();
 this.Footer1 = @__ctrl;
 @__ctrl.InitializeAsUserControl(this.Page);
 @__ctrl.ID = "Footer1";

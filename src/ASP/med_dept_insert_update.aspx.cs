@@ -10,7 +10,26 @@
     using System.Web.UI.WebControls.WebParts;
 
     
-    public partial class med_dept_insert_update_aspx : global::Med_dept_insert_update, System.Web.IHttpHandler {
+    public partial class med_dept_insert_update_aspx : global::Med_dept_insert_update, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
+
+        private static bool @__initialized;
+
+        private static object @__stringResource;
+
+        private static object @__fileDependencies;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public med_dept_insert_update_aspx() {
+            string[] dependencies;
+            ((global::Med_dept_insert_update)(this)).AppRelativeVirtualPath = "~/med_dept_insert_update.aspx";
+            if ((med_dept_insert_update_aspx.@__initialized == false)) {
+                med_dept_insert_update_aspx.@__stringResource = this.ReadStringResource();
+                dependencies = new string[1];
+                dependencies[0] = "~/med_dept_insert_update.aspx";
+                med_dept_insert_update_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
+                med_dept_insert_update_aspx.@__initialized = true;
+            }
+        }
 
         /// <summary>
         /// Builds the form and appends its children in markup order; the order of these calls is
