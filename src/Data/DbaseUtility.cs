@@ -35,9 +35,9 @@ public class DbaseUtilityDataContext : DataContext
 public class tb_med_dept
 {
     [Column(IsPrimaryKey = true)] public int med_dept_id { get; set; }
-    [Column(DbType = "Int")] public bool? chk_respiratory_medicine { get; set; }
-    [Column(DbType = "Int")] public bool? chk_oncology { get; set; }
-    [Column(DbType = "Int")] public bool? chk_nephrology { get; set; }
+    [Column(DbType = "Int", UpdateCheck = UpdateCheck.Never)] public bool? chk_respiratory_medicine { get; set; }
+    [Column(DbType = "Int", UpdateCheck = UpdateCheck.Never)] public bool? chk_oncology { get; set; }
+    [Column(DbType = "Int", UpdateCheck = UpdateCheck.Never)] public bool? chk_nephrology { get; set; }
     [Column] public string chk_respiratory_medicine_id { get; set; }
     [Column] public string chk_oncology_id { get; set; }
     [Column] public string chk_nephrology_id { get; set; }

@@ -172,7 +172,7 @@ namespace MedDept.Tests
         [Fact]
         public async Task UpdateStoresPicksFlagsAndCancerBoxes()
         {
-            Db.Store(905, 0, null, 0, "1,", 0, null, gyn: true);
+            Db.Store(905, 2, null, 0, "1,", 0, null, gyn: true);
             var browser = new Browser();
             await browser.Open(Edit(905));
             await browser.Click("lk2");
