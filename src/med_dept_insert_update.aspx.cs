@@ -12,6 +12,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 {
 
 	String sSQL;
+	String sError;
 	DbaseUtilityDataContext dx;
 
     protected void Page_Load(object sender, EventArgs e)
@@ -441,6 +442,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
     private Boolean insert_MedDept()
     {
+        ClassConnectionDb connection = new ClassConnectionDb();
         try
         {
             //**insert main table med_dept
@@ -457,7 +459,6 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             sSQL = " select med_dept_id From  tb_med_dept ";
             sSQL += " Where med_dept_id = ";
             sSQL += "( select max(med_dept_id) from tb_med_dept) ";            
-            ClassConnectionDb connection = new ClassConnectionDb();
 
             //insert
             if (connection.GetRecordCount(sSQL ) == 0)
@@ -466,8 +467,8 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             }
             else
             {
-                // The connection is opened only on the branch that reads the maximum id. It is
-                // closed after the submit on both branches.
+                // The connection is opened only on the branch that reads the maximum id. The
+                // finally below closes it on every path.
                 connection.OpenConnection();
                 new_med_dept.med_dept_id = int.Parse(connection.GetMaxId(sSQL ).ToString()) + 1;
             }
@@ -475,24 +476,28 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             // and cancer checkboxes are not part of this record.
             dx.tb_med_depts.InsertOnSubmit(new_med_dept);
             dx.SubmitChanges();
-            connection.CloseConnection();
 
             return true;
         }
         catch (Exception ex)
         {
             // Any failure, including a missing USER_NAME in session, ends up here and makes the
-            // caller show its generic warning.
+            // caller show its warning, with this message as the reason.
+            sError = ex.Message;
             return false;
+        }
+        finally
+        {
+            connection.CloseConnection();
         }
 
     }
 
     private Boolean select_MedDept(String med_dept_id)
     {
+        ClassConnectionDb ClassConnectionDb = new ClassConnectionDb();
         try
         {
-            ClassConnectionDb ClassConnectionDb = new ClassConnectionDb();
             SqlDataReader cmd;
             int id;
             // If parsing fails, id stays 0, so the query looks up id 0 and normally finds no row.
@@ -726,10 +731,9 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
                 }
             }
-            // This is reached whether or not a row was found, so the reader and connection are
-            // released on both paths.
+            // This is reached whether or not a row was found. The finally below closes the
+            // connection on every path, and with it a reader left open by a failure.
             cmd.Dispose();
-            ClassConnectionDb.CloseConnection();
             return true;
         }
         catch (Exception ex)
@@ -740,6 +744,10 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             // Redirect with true ends the request, so the false below is not returned in practice.
             Response.Redirect("MsgBox.aspx", true);
             return false;
+        }
+        finally
+        {
+            ClassConnectionDb.CloseConnection();
         }
     }
 
@@ -770,9 +778,9 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                 }
             }
 
-            // statuss is assigned here and again after the oncology and nephrology loops. Only the
-            // nephrology assignment reaches SubmitChanges, so the saved value depends on that list
-            // alone: any nephrology item selected saves false, none saves true.
+            // statuss is assigned here and again after the oncology and nephrology loops. Each
+            // assignment also counts the lists before it, so the saved value is false when any of
+            // the three lists has a selected item and true when none has.
             if (chk_Respiratory_Medicine_temp != "")
             {
                 update_med_dept.statuss = false;
@@ -791,7 +799,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     chk_Onco_temp = chk_Onco_temp + chk_Oncology.Items[i].Value + ",";
                 }
             }
-            if (chk_Onco_temp != "")
+            if (chk_Onco_temp != "" || chk_Respiratory_Medicine_temp != "")
             {
                 update_med_dept.statuss = false;
             }
@@ -809,7 +817,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     chk_Nephro_temp = chk_Nephro_temp + chk_Nephrology.Items[i].Value + ",";
                 }
             }
-            if (chk_Nephro_temp != "")
+            if (chk_Nephro_temp != "" || chk_Onco_temp != "" || chk_Respiratory_Medicine_temp != "")
             {
                 update_med_dept.statuss = false;
             }
@@ -840,6 +848,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         }
         catch (Exception ex)
         {
+            sError = ex.Message;
             return false;
         }
     }
@@ -868,7 +877,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         else
         {
             Session.Add("MessageHeader", "Warning");
-            Session.Add("MessageDetail", "ไม่สามารถเพิ่มข้อมูล ได้ โปรดตรวจสอบ เนื่องจาก ");
+            Session.Add("MessageDetail", "ไม่สามารถเพิ่มข้อมูล ได้ โปรดตรวจสอบ เนื่องจาก " + sError);
             Session.Add("MessageType", "Error");
             Response.Redirect("MsgBox.aspx", true);
         }
@@ -886,7 +895,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         else
         {
             Session.Add("MessageHeader", "Warning");
-            Session.Add("MessageDetail", "ไม่สามารถเพิ่มข้อมูล ได้ โปรดตรวจสอบ เนื่องจาก ");
+            Session.Add("MessageDetail", "ไม่สามารถเพิ่มข้อมูล ได้ โปรดตรวจสอบ เนื่องจาก " + sError);
             Session.Add("MessageType", "Error");
             Response.Redirect("MsgBox.aspx", true);
         }

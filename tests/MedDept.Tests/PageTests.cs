@@ -183,6 +183,8 @@ namespace MedDept.Tests
             Assert.Equal(1L, Db.Scalar("select chk_oncology from tb_med_dept where med_dept_id = 905"));
             Assert.Equal(1L, Db.Scalar("select cancer_breast from tb_med_dept where med_dept_id = 905"));
             Assert.Equal(0L, Db.Scalar("select cancer_gyn from tb_med_dept where med_dept_id = 905"));
+            // An oncology pick with no nephrology pick still saves the status as false.
+            Assert.Equal(0L, Db.Scalar("select statuss from tb_med_dept where med_dept_id = 905"));
 
             await browser.Open(Edit(905));
             Assert.Contains("ONCO MEDICINE</span>", browser.Html);
