@@ -778,9 +778,9 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                 }
             }
 
-            // statuss is assigned here and again after the oncology and nephrology loops. Each
-            // assignment also counts the lists before it, so the saved value is false when any of
-            // the three lists has a selected item and true when none has.
+            // statuss is assigned here and again after the oncology and nephrology loops. Only the
+            // nephrology assignment reaches SubmitChanges, and it counts all three lists: any item
+            // selected in any of them saves false, none saves true.
             if (chk_Respiratory_Medicine_temp != "")
             {
                 update_med_dept.statuss = false;
@@ -799,7 +799,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     chk_Onco_temp = chk_Onco_temp + chk_Oncology.Items[i].Value + ",";
                 }
             }
-            if (chk_Onco_temp != "" || chk_Respiratory_Medicine_temp != "")
+            if (chk_Onco_temp != "")
             {
                 update_med_dept.statuss = false;
             }
