@@ -82,7 +82,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
     {
         // While the respiratory section is open, this button first tries to close it instead of
         // opening oncology.
-        if (chk_Respiratory_Medicine.Enabled == true)
+        if (chk_Respiratory_Medicine.Enabled)
         {
             lk_done3_Click(sender, e);
         }
@@ -160,8 +160,8 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         chk_Oncology.Enabled = false;
         tbl_oncology.Visible = false;
         lk2.Visible = true;
-        lk3.Visible = (Request.QueryString["mode"] == null)?false:true;
-        lk4.Visible = (Request.QueryString["mode"] == null)?false:true;
+        lk3.Visible = Request.QueryString["mode"] != null;
+        lk4.Visible = Request.QueryString["mode"] != null;
         lk_done2.Visible = false;
         lk_cancel_2.Visible = false;
         // Cancel clears all three lists, not just this one. In edit mode it then reloads the
@@ -211,7 +211,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
     {
         for (int i = 0; i <= chk_Respiratory_Medicine.Items.Count - 1; i++)
         {
-            if ((chk_Respiratory_Medicine.Items[i].Selected))
+            if (chk_Respiratory_Medicine.Items[i].Selected)
             {
                 chk_Respiratory_Medicine.Enabled = false;
                 tbl_respiratory_service.Visible = false;
@@ -219,7 +219,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                 lk_done3.Visible = false;
                 lk_cancel_3.Visible = false;
                 // lk4 stays hidden in insert mode, and lk3 is always shown again.
-                lk4.Visible = (Request.QueryString["mode"] == null) ? false : true;
+                lk4.Visible = Request.QueryString["mode"] != null;
                 lk3.Visible = true;
                 break;
             }
@@ -232,7 +232,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         tbl_respiratory_service.Visible = false;
         lk2.Visible = true;
         lk3.Visible = true;
-        lk4.Visible = (Request.QueryString["mode"] == null) ? false : true;
+        lk4.Visible = Request.QueryString["mode"] != null;
         lk_done3.Visible = false;
         lk_cancel_3.Visible = false;
         unselect();
@@ -247,7 +247,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         int nephrology = 0;
         for (int i = 0; i <= chk_Nephrology.Items.Count - 1; i++)
         {
-            if ((chk_Nephrology.Items[i].Selected))
+            if (chk_Nephrology.Items[i].Selected)
             {
                 nephrology = 1;
             }
@@ -279,7 +279,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
     {
         for (int i = 0; i <= chk_Nephrology.Items.Count - 1; i++)
         {
-            if ((chk_Nephrology.Items[i].Selected))
+            if (chk_Nephrology.Items[i].Selected)
             {
                 chk_Nephrology.Enabled = false;
                 tbl_nephrology.Visible = false;
@@ -495,70 +495,67 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
     private Boolean select_MedDept(String med_dept_id)
     {
-        ClassConnectionDb ClassConnectionDb = new ClassConnectionDb();
+        ClassConnectionDb connection = new ClassConnectionDb();
         try
         {
-            SqlDataReader cmd;
+            SqlDataReader reader;
             int id;
             // If parsing fails, id stays 0, so the query looks up id 0 and normally finds no row.
             int.TryParse(med_dept_id, out id);
             sSQL = "select  distinct chk_respiratory_medicine,chk_oncology,chk_nephrology,chk_respiratory_medicine_id,chk_oncology_id,chk_nephrology_id,statuss,cancer_gyn,cancer_breast,cancer_hns,cancer_ht,cancer_ln,cancer_ir,cancer_lgi,cancer_ug,cancer_nt,cancer_roc,cancer_child,cancer_mh,cancer_dmk ";
             sSQL += "from tb_med_dept where med_dept_id ='" + id.ToString() + "' ";
 
-            cmd = ClassConnectionDb.ExecuteCommand(sSQL);
-            if (cmd.HasRows)
+            reader = connection.ExecuteCommand(sSQL);
+            if (reader.HasRows)
             {
                 DataTable dt = new DataTable();
-                dt.Load(cmd);
+                dt.Load(reader);
                 if (dt.Rows.Count > 0)
                 {
-                    string chk_Sleep_Lab = dt.Rows[0]["chk_respiratory_medicine"].ToString();
+                    string chk_Respiratory = dt.Rows[0]["chk_respiratory_medicine"].ToString();
                     // A stored value of "1" or "2" counts as the section being present. The hidden
                     // field then gets the section's marker, which update_MedDept turns back into
                     // true.
-                    sleep_lab.Value = (chk_Sleep_Lab == "1" || chk_Sleep_Lab =="2"  ) ? "2" : "";
-                    this.chk_Respiratory_Medicine.Enabled = (chk_Sleep_Lab == "1" || chk_Sleep_Lab =="2"  ) ? false : true;
+                    sleep_lab.Value = (chk_Respiratory == "1" || chk_Respiratory == "2") ? "2" : "";
+                    this.chk_Respiratory_Medicine.Enabled = !(chk_Respiratory == "1" || chk_Respiratory == "2");
                     string chk_Onco = dt.Rows[0]["chk_oncology"].ToString();
-                    onco_medicine.Value = (chk_Onco == "1" || chk_Onco == "2" ) ? "1" : "";
+                    onco_medicine.Value = (chk_Onco == "1" || chk_Onco == "2") ? "1" : "";
                     // When oncology is already stored, the oncology button is disabled, so that
                     // section cannot be reopened on this page.
-                    this.lk2.Enabled = (chk_Onco == "1" || chk_Onco == "2") ? false : true;
+                    this.lk2.Enabled = !(chk_Onco == "1" || chk_Onco == "2");
                     string chk_Nephro = dt.Rows[0]["chk_nephrology"].ToString();
                     dialysis.Value = (chk_Nephro == "1" || chk_Nephro == "2" || chk_Nephro == "3" || chk_Nephro == "4") ? "3" : "";
-                    this.lk4.Enabled = (chk_Nephro == "1" || chk_Nephro == "2" || chk_Nephro == "3" || chk_Nephro == "4") ? false : true;
-                    string str2;
-                    if((chk_Sleep_Lab == "1" || chk_Sleep_Lab =="2" ))
+                    this.lk4.Enabled = !(chk_Nephro == "1" || chk_Nephro == "2" || chk_Nephro == "3" || chk_Nephro == "4");
+                    string sections;
+                    if (chk_Respiratory == "1" || chk_Respiratory == "2")
                     {
-                        str2 = "อายุรกรรม ด้าน ระบบการหายใจ และระบบไหลเวียนเลือด - RESPIRATORY MEDICINE AND CIRCULATION";
+                        sections = "อายุรกรรม ด้าน ระบบการหายใจ และระบบไหลเวียนเลือด - RESPIRATORY MEDICINE AND CIRCULATION";
                     }
                     else
                     {
-                        str2 = "";
+                        sections = "";
                     }
                     // This builds the section label used in both titles, joined with " , ".
                     // Respiratory plus nephrology gives "... CIRCULATION , NEPHROLOGY
                     // (คลินิกโรคไต)". With no sections, the label is empty.
-                    str2 = str2 + ((!(chk_Onco == "1") && !(chk_Onco == "2"))?"":((str2 == "") ? "" :" , ") + "อายุรกรรม ทางด้านมะเร็ง - ONCO MEDICINE");
-                    str2 = str2 + ((chk_Nephro == "1" || chk_Nephro == "2" || chk_Nephro == "3" || chk_Nephro == "4") ? ((str2 == "") ? "" : " , ") + "NEPHROLOGY (คลินิกโรคไต)" : "");
+                    sections = sections + ((chk_Onco == "1" || chk_Onco == "2") ? ((sections == "") ? "" : " , ") + "อายุรกรรม ทางด้านมะเร็ง - ONCO MEDICINE" : "");
+                    sections = sections + ((chk_Nephro == "1" || chk_Nephro == "2" || chk_Nephro == "3" || chk_Nephro == "4") ? ((sections == "") ? "" : " , ") + "NEPHROLOGY (คลินิกโรคไต)" : "");
 
-                    string title1 = "จำนวนการตรวจแยกตามแพทย์ ต่อปี <span style='font-weight:400;color:#990066'>ด้าน " + str2 + "</span> ";
-                    this.title_kpi7.InnerHtml = title1;
-                    string title2 = "จำนวนผู้ป่วยที่เสียชีวิตภายในแผนก ต่อปี แยกตามแพทย์ <span style='font-weight:400;color:#990066'>ด้าน " + str2 + "</span> ";
-                    this.title_kpi8.InnerHtml = title2;
+                    this.title_kpi7.InnerHtml = "จำนวนการตรวจแยกตามแพทย์ ต่อปี <span style='font-weight:400;color:#990066'>ด้าน " + sections + "</span> ";
+                    this.title_kpi8.InnerHtml = "จำนวนผู้ป่วยที่เสียชีวิตภายในแผนก ต่อปี แยกตามแพทย์ <span style='font-weight:400;color:#990066'>ด้าน " + sections + "</span> ";
 
                     
-                    if (!string.IsNullOrEmpty(chk_Sleep_Lab))
+                    if (!string.IsNullOrEmpty(chk_Respiratory))
                     {
-                        string[] mytext = new string[5];
                         // The stored picks (the chk_*_id columns that update_MedDept writes) are
                         // split on commas, and every list item whose value equals one of the parts
                         // is ticked. A trailing comma only adds an empty part, which matches no item.
-                        mytext = dt.Rows[0]["chk_respiratory_medicine_id"].ToString().Split(',');
-                        for (int j = 0; j <= mytext.Length - 1; j++)
+                        string[] picks = dt.Rows[0]["chk_respiratory_medicine_id"].ToString().Split(',');
+                        for (int j = 0; j <= picks.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Respiratory_Medicine.Items.Count - 1; i++)
                             {
-                                if (this.chk_Respiratory_Medicine.Items[i].Value == mytext[j])
+                                if (this.chk_Respiratory_Medicine.Items[i].Value == picks[j])
                                 {
                                     chk_Respiratory_Medicine.Items[i].Selected = true;
                                 }
@@ -569,13 +566,12 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
                     if (!string.IsNullOrEmpty(chk_Onco))
                     {
-                        string[] mytext2 = new string[1];
-                        mytext2 = dt.Rows[0]["chk_oncology_id"].ToString().Split(',');
-                        for (int j = 0; j <= mytext2.Length - 1; j++)
+                        string[] picks = dt.Rows[0]["chk_oncology_id"].ToString().Split(',');
+                        for (int j = 0; j <= picks.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Oncology.Items.Count - 1; i++)
                             {
-                                if (this.chk_Oncology.Items[i].Value == mytext2[j])
+                                if (this.chk_Oncology.Items[i].Value == picks[j])
                                 {
                                     this.chk_Oncology.Items[i].Selected = true;
                                 }
@@ -586,13 +582,12 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
                     if (!string.IsNullOrEmpty(chk_Nephro))
                     {
-                        string[] mytext = new string[5];
-                        mytext = dt.Rows[0]["chk_nephrology_id"].ToString().Split(',');
-                        for (int j = 0; j <= mytext.Length - 1; j++)
+                        string[] picks = dt.Rows[0]["chk_nephrology_id"].ToString().Split(',');
+                        for (int j = 0; j <= picks.Length - 1; j++)
                         {
                             for (int i = 0; i <= chk_Nephrology.Items.Count - 1; i++)
                             {
-                                if (this.chk_Nephrology.Items[i].Value == mytext[j])
+                                if (this.chk_Nephrology.Items[i].Value == picks[j])
                                 {
                                     this.chk_Nephrology.Items[i].Selected = true;
                                 }
@@ -601,7 +596,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
                     }
 
                     // lk4 is shown only in edit mode.
-                    this.lk4.Visible = Request.QueryString["mode"] == null ? false : true;
+                    this.lk4.Visible = Request.QueryString["mode"] != null;
 
                     // A bit column converts to the string "True" or "False"; a null gives "".
                     // Anything other than "True" leaves the box unchecked.
@@ -733,7 +728,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             }
             // This is reached whether or not a row was found. The finally below closes the
             // connection on every path, and with it a reader left open by a failure.
-            cmd.Dispose();
+            reader.Dispose();
             return true;
         }
         catch (Exception ex)
@@ -747,7 +742,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
         }
         finally
         {
-            ClassConnectionDb.CloseConnection();
+            connection.CloseConnection();
         }
     }
 
@@ -763,9 +758,9 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
             // Each flag is true only when its hidden field holds that section's marker: "2" for
             // respiratory, "1" for oncology, "3" for nephrology. lk3, lk2 and lk4 write these
             // markers, but only in edit mode; in insert mode they write "" instead.
-            update_med_dept.chk_respiratory_medicine=(sleep_lab.Value == "2")?true:false;
-            update_med_dept.chk_oncology = (this.onco_medicine.Value == "1")?true:false;
-            update_med_dept.chk_nephrology = (this.dialysis.Value == "3")?true:false;
+            update_med_dept.chk_respiratory_medicine = sleep_lab.Value == "2";
+            update_med_dept.chk_oncology = this.onco_medicine.Value == "1";
+            update_med_dept.chk_nephrology = this.dialysis.Value == "3";
 
             // Selected values are joined with a trailing comma. Selecting items "a" and "c" stores
             // "a,c,", and selecting nothing stores "".
@@ -885,7 +880,7 @@ public partial class Med_dept_insert_update : System.Web.UI.Page
 
     protected void cmdUpdate_Click(object sender, EventArgs e)
     {
-        if (update_MedDept()==true)
+        if (update_MedDept())
         {
             Session.Add("MessageHeader", "Complete");
             Session.Add("MessageDetail", "การแก้ไข แผนก อายุรกรรม เสร็จสมบูรณ์");
